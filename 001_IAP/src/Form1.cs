@@ -95,7 +95,6 @@ namespace IAP
                     COM.Open();
                 }
                 COM.Handshake = Handshake.RequestToSend;  
-                COM.ReceivedBytesThreshold = 4;
                 if (!File.Exists(fileName))
                 {
                     MessageBox.Show("Can not find the Object file:" + fileName, "Load S19 Error", MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
@@ -105,14 +104,13 @@ namespace IAP
                 StreamReader sr = new StreamReader(fileName);
                 s = sr.ReadToEnd();
                 string strText = s;
-                // Splitting on '\n' leaves a trailing '\r' on CRLF lines, and the bounds of the
-                // decode loop depend on it.
-                string[] sArray = strText.Split('\n');
+                // Lines are split on both '\r' and '\n', so CRLF and LF files give the same records.
+                string[] sArray = strText.Split('\r', '\n');
                 sr.Close();
                 progressBarPRO.Minimum = 0;
-                // Maximum counts every line, but only S3 records step the bar, so it ends short of
-                // 100%. For example, 98 S3 records in 100 lines shows 98.00%.
-                progressBarPRO.Maximum = sArray.Length;
+                // Only S3 records step the bar, so Maximum counts them and the last one shows 100%.
+                int recordCount = Array.FindAll(sArray, line => line.Length >= 3 && line[1] == '3').Length;
+                progressBarPRO.Maximum = recordCount;
                 progressBarPRO.Step = 1;
                 System.Timers.Timer timer = new System.Timers.Timer();
 
@@ -156,9 +154,8 @@ namespace IAP
                         tmp1 = sArray[ck][3] > '9' ? Convert.ToByte(sArray[ck][3] - 'A' + 10) : Convert.ToByte(sArray[ck][3] - '0');
                         dataSend[2] = (byte)(tmp * 16 + tmp1);
 
-                        // With a trailing '\r' this decodes all count bytes (address, data and
-                        // checksum). Without it the last pair, the checksum, is left out.
-                        for (int j = 4; j < sArray[ck].Length - 2; j += 2)
+                        // This decodes all count bytes: address, data and checksum.
+                        for (int j = 4; j < sArray[ck].Length - 1; j += 2)
                         {
                             tmp = sArray[ck][j] > '9' ? Convert.ToByte(sArray[ck][j] - 'A' + 10) : Convert.ToByte(sArray[ck][j] - '0');
                             tmp1 = sArray[ck][j + 1] > '9' ? Convert.ToByte(sArray[ck][j + 1] - 'A' + 10) : Convert.ToByte(sArray[ck][j + 1] - '0');
@@ -166,7 +163,7 @@ namespace IAP
                         }
                         progressBarPRO.PerformStep();
                         double ss;
-                        ss = Convert.ToDouble(progressBarPRO.Value) / Convert.ToDouble(sArray.Length) * 100;
+                        ss = Convert.ToDouble(progressBarPRO.Value) / Convert.ToDouble(recordCount) * 100;
                         progress_display.Text = ss.ToString("F2") + "%";
                         // The transfer runs on the UI thread and blocks the message loop, so the
                         // labels are repainted by hand.

@@ -36,7 +36,7 @@ def checksum(count, body):
 
 
 def handle(buffer, master, log):
-    """Answers every whole frame at the front of buffer and returns what is left."""
+    """Answers and removes every whole frame at the front of buffer; a partial frame stays."""
     while len(buffer) >= 2:
         if buffer[0] != 0x69 or (buffer[1] != 0x09 and buffer[1] not in COMMANDS):
             del buffer[0]

@@ -3,8 +3,8 @@
 
 It opens a pseudo-terminal, links it at /dev/ttyACM0 (or the path given with --link), and
 answers what the IAP program sends:
-  5-byte commands 0x69 0xA5 (initialise, no reply), 0x69 0x07 (start, replies 3 bytes)
-  and 0x69 0x08 (exit, no reply);
+  5-byte commands 0x69 0xA5 (initialise, no reply), 0x69 0x07 (start, replies 3 bytes,
+  after --start-delay seconds) and 0x69 0x08 (exit, no reply);
   63-byte record frames 0x69 0x09, count byte N, then N bytes (4 address bytes, data,
   the S-record checksum) and padding. Each record's checksum is checked and 2 bytes are
   replied, the second 0xF2 when the checksum is wrong.
@@ -13,13 +13,14 @@ What it received is written to LOG, one line each:
   bad-checksum ADDRESS for a refused one.
 The program opens it with stubs/libptymodem.so preloaded (see README.md).
 
-Usage: python3 stubs/device.py LOG [--link /dev/ttyACM0]
+Usage: python3 stubs/device.py LOG [--link /dev/ttyACM0] [--start-delay SECONDS]
 """
 import argparse
 import os
 import pty
 import signal
 import sys
+import time
 import tty
 
 FRAME_SIZE = 0x3F
@@ -35,7 +36,7 @@ def checksum(count, body):
     return ~(count + sum(body)) & 0xFF
 
 
-def handle(buffer, master, log):
+def handle(buffer, master, log, start_delay=0):
     """Answers and removes every whole frame at the front of buffer; a partial frame stays."""
     while len(buffer) >= 2:
         if buffer[0] != 0x69 or (buffer[1] != 0x09 and buffer[1] not in COMMANDS):
@@ -62,6 +63,8 @@ def handle(buffer, master, log):
             del buffer[:COMMAND_SIZE]
             log.write(name + "\n")
             if name == "start":
+                log.flush()
+                time.sleep(start_delay)
                 os.write(master, START_REPLY)
         log.flush()
 
@@ -70,6 +73,7 @@ def main():
     parser = argparse.ArgumentParser(description="IAP device stand-in on a pseudo-terminal")
     parser.add_argument("log", help="file that receives what the device was sent")
     parser.add_argument("--link", default="/dev/ttyACM0", help="path linked to the pseudo-terminal")
+    parser.add_argument("--start-delay", type=float, default=0, help="seconds before the start command is answered")
     args = parser.parse_args()
 
     master, slave = pty.openpty()
@@ -91,7 +95,7 @@ def main():
             buffer = bytearray()
             while True:
                 buffer += os.read(master, 4096)
-                handle(buffer, master, log)
+                handle(buffer, master, log, args.start_delay)
     finally:
         if os.path.islink(args.link):
             os.remove(args.link)

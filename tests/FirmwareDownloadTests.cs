@@ -3,7 +3,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using IAP;
 using Xunit;
@@ -58,9 +62,9 @@ namespace Tests
             return dir;
         }
 
-        void StartDevice()
+        void StartDevice(string options = "")
         {
-            device = Process.Start(new ProcessStartInfo("python3", "stubs/device.py " + deviceLog)
+            device = Process.Start(new ProcessStartInfo("python3", "stubs/device.py " + deviceLog + " " + options)
             {
                 WorkingDirectory = RepoRoot(),
                 UseShellExecute = false,
@@ -111,6 +115,14 @@ namespace Tests
         /// </summary>
         static List<string> ClickDownload(Form1 form, string path)
         {
+            form.Show();
+            Field<TextBox>(form, "tpath").Text = path;
+            return Answering(form, () => Field<Button>(form, "LoadFirmware").PerformClick());
+        }
+
+        /// <summary>Runs act, answering each message box as soon as it opens; returns their texts.</summary>
+        static List<string> Answering(Form1 form, Action act)
+        {
             var messages = new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -121,12 +133,31 @@ namespace Tests
                     box.DialogResult = DialogResult.OK;
                 }
             };
-            form.Show();
-            Field<TextBox>(form, "tpath").Text = path;
             timer.Start();
-            Field<Button>(form, "LoadFirmware").PerformClick();
+            act();
             timer.Stop();
             return messages;
+        }
+
+        /// <summary>Answers one request on a loopback port with body; returns the port.</summary>
+        static int ServeOnce(string body)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task.Run(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                using (NetworkStream stream = client.GetStream())
+                {
+                    var reader = new StreamReader(stream);
+                    while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                    byte[] reply = Encoding.UTF8.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: text/xml\r\nContent-Length: "
+                        + Encoding.UTF8.GetByteCount(body) + "\r\nConnection: close\r\n\r\n" + body);
+                    stream.Write(reply, 0, reply.Length);
+                }
+                listener.Stop();
+            });
+            return ((IPEndPoint)listener.LocalEndpoint).Port;
         }
 
         /// <summary>The text a message box shows, read from the string it holds.</summary>
@@ -175,6 +206,39 @@ namespace Tests
                 Assert.NotEqual(Done, Field<Label>(form, "label_initial").Text);
             }
             Assert.Equal(new[] { "init", "start", "record " + Records[0][0] + " " + Records[0][1], "bad-checksum " + Records[1][0] }, DeviceLog());
+        }
+
+        [Fact]
+        public void LateStartReplyStopsBeforeAnyRecord()
+        {
+            StartDevice("--start-delay 1");
+            using (var form = new Form1())
+            {
+                Assert.Equal(new[] { "trance data EER!" }, ClickDownload(form, WriteSrec("\r\n", Firmware())));
+                Assert.NotEqual(Done, Field<Label>(form, "label_initial").Text);
+            }
+            Assert.Equal(new[] { "init", "start" }, DeviceLog());
+        }
+
+        [Theory]
+        [InlineData("2026-01-01", "检测到当前软件版本过低，请通过网络到本公司网站进行下载最新版本！")]
+        [InlineData("2011-01-01", "当前软件已经是最新的，无需更新！")]
+        public void UpdateCheckComparesTheServersDateWithTheBuilds(string serverDate, string expected)
+        {
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ServeOnce("<update Date=\"" + serverDate + "\"/>"));
+            try
+            {
+                using (var form = new Form1())
+                {
+                    Assert.Equal(new[] { expected }, Answering(form,
+                        () => typeof(Form1).GetMethod("updata_check", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null)));
+                }
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
         }
 
         [Fact]

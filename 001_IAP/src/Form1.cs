@@ -47,8 +47,8 @@ namespace IAP
                 label_initial.Text = "开始更新。。。";
                 label_initial.Refresh();
                 progress_display.Refresh();
-                Loads19(tpath.Text);
-                progress_display.Text = "更新完成";
+                if (Loads19(tpath.Text))
+                    progress_display.Text = "更新完成";
                 progress_display.Refresh();
             }
         }
@@ -64,7 +64,7 @@ namespace IAP
 
         PCport COMPORT = new PCport();
 
-        private void Loads19(string fileName)
+        private bool Loads19(string fileName)
         {
             progressBarPRO.Value = 0;
             progressBarPRO.Refresh();
@@ -76,7 +76,7 @@ namespace IAP
             if (iapPortName == null)
             {
                 MessageBox.Show("找不到设备端口，无法更新固件！");
-                return;
+                return false;
             }
             else
             {
@@ -99,7 +99,7 @@ namespace IAP
                 {
                     MessageBox.Show("Can not find the Object file:" + fileName, "Load S19 Error", MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
                     COM.Close();
-                    return;
+                    return false;
                 }
                 StreamReader sr = new StreamReader(fileName);
                 s = sr.ReadToEnd();
@@ -126,8 +126,17 @@ namespace IAP
                 timer.Interval = 200;
                 timer.Enabled = true;
                 TimeOutFlag = 0;
+                // The start reply must reach 3 bytes within 200 ms, or the update stops and the port
+                // is closed.
                 while (COM.BytesToRead < 3)
                 {
+                    if (TimeOutFlag == 170)
+                    {
+                        timer.Enabled = false;
+                        MessageBox.Show("trance data EER!");
+                        COM.Close();
+                        return false;
+                    }
                 }
                 timer.Enabled = false;
                 Rec = COM.Read(Rxbuff, 0, COM.BytesToRead);
@@ -186,7 +195,7 @@ namespace IAP
                                 Rxbuff[2] = 0xF2;
                                 MessageBox.Show("trance data EER!");
                                 COM.Close();
-                                return;
+                                return false;
                             }
                         }
                         timer.Enabled = false;
@@ -197,7 +206,7 @@ namespace IAP
                         {
                             MessageBox.Show("trance data EER!");
                             COM.Close();
-                            return;
+                            return false;
                         }
                         
                     }
@@ -224,7 +233,7 @@ namespace IAP
                 catch { }
 
                 label_initial.Text = "更新完成...请对设备重新上电！";
-
+                return true;
             }
 
 
@@ -340,7 +349,7 @@ namespace IAP
             string updata = "2012-07-20";
             DateTime dateUpdate = Convert.ToDateTime(updata);
             DateTime dateWeb = Convert.ToDateTime(skills);
-            if (dateWeb >= dateUpdate)
+            if (dateWeb <= dateUpdate)
             {
                 MessageBox.Show("当前软件已经是最新的，无需更新！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;

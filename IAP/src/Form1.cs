@@ -83,8 +83,6 @@ namespace IAP
                 
                 label_initial.Text = "更新开始。。。";
                 SerialPort COM = new SerialPort(iapPortName, 115200, Parity.None, 8, StopBits.One);  //实例化串口类
-                string s;
-                int Rec = 0;
                 // A frame is two header bytes, then the record's count byte, then the decoded
                 // record bytes. 63 bytes holds records with a count of up to 60.
                 byte[] dataSend = new byte[0x3F];
@@ -102,8 +100,7 @@ namespace IAP
                     return false;
                 }
                 StreamReader sr = new StreamReader(fileName);
-                s = sr.ReadToEnd();
-                string strText = s;
+                string strText = sr.ReadToEnd();
                 // Lines are split on both '\r' and '\n', so CRLF and LF files give the same records.
                 string[] sArray = strText.Split('\r', '\n');
                 sr.Close();
@@ -119,10 +116,8 @@ namespace IAP
                 byte[] Data_Start = new byte[5] { 0x69, 0x07, 0x02, 0x00, 0xFD };
                 byte[] Data_Exit = new byte[5] { 0x69, 0x08, 0x02, 0x00, 0xFD };
 
-                byte[] tData;
-                tData = Data_Start;
                 COM.DiscardInBuffer();
-                COM.Write(tData, 0, tData.Length);
+                COM.Write(Data_Start, 0, Data_Start.Length);
                 timer.Interval = 200;
                 timer.Enabled = true;
                 TimeOutFlag = 0;
@@ -139,7 +134,7 @@ namespace IAP
                     }
                 }
                 timer.Enabled = false;
-                Rec = COM.Read(Rxbuff, 0, COM.BytesToRead);
+                COM.Read(Rxbuff, 0, COM.BytesToRead);
                 COM.DiscardOutBuffer();
 
 
@@ -171,17 +166,15 @@ namespace IAP
                             dataSend[3 + (j - 4)/2] = (byte)(tmp * 16 + tmp1);
                         }
                         progressBarPRO.PerformStep();
-                        double ss;
-                        ss = Convert.ToDouble(progressBarPRO.Value) / Convert.ToDouble(recordCount) * 100;
-                        progress_display.Text = ss.ToString("F2") + "%";
+                        double percent = Convert.ToDouble(progressBarPRO.Value) / Convert.ToDouble(recordCount) * 100;
+                        progress_display.Text = percent.ToString("F2") + "%";
                         // The transfer runs on the UI thread and blocks the message loop, so the
                         // labels are repainted by hand.
                         label_initial.Refresh();
                         progress_display.Refresh();
-                        tData = dataSend;
                         // Stale input is dropped so the reply read below belongs to this record.
                         COM.DiscardInBuffer();
-                        COM.Write(tData, 0, tData.Length);
+                        COM.Write(dataSend, 0, dataSend.Length);
                         timer.Interval = 200;
                         timer.Enabled = true;
                         TimeOutFlag = 0;
@@ -199,7 +192,7 @@ namespace IAP
                             }
                         }
                         timer.Enabled = false;
-                        Rec = COM.Read(Rxbuff, 0, COM.BytesToRead);
+                        COM.Read(Rxbuff, 0, COM.BytesToRead);
                         COM.DiscardOutBuffer();
                         // A second reply byte of 0xF2 aborts the update.
                         if (Rxbuff[1] == 0xF2)
@@ -218,9 +211,8 @@ namespace IAP
 
                 // The reply to the exit command is not read; the port is closed right after the
                 // write.
-                tData = Data_Exit;
                 COM.DiscardInBuffer();
-                COM.Write(tData, 0, tData.Length);
+                COM.Write(Data_Exit, 0, Data_Exit.Length);
 
                 try
                 {
@@ -265,11 +257,8 @@ namespace IAP
                 COM.Open();
             }
             byte[] dataSend = new byte[5] { 0x69, 0xA5, 0x02, 0x00, 0xFD };  //初始化指令
-            byte[] tData;
-
-            tData = dataSend;
             COM.DiscardInBuffer();
-            COM.Write(tData, 0, tData.Length);
+            COM.Write(dataSend, 0, dataSend.Length);
             try
             {
                 COM.Close();
@@ -331,14 +320,14 @@ namespace IAP
         private void updata_check()
         {
             string xmlpath = "http://updates.example/update.xml";
-            string skills = null;
+            string webDate = null;
             XElement rootElement;
             // Any failure while fetching the file or reading its Date attribute, including a
             // missing attribute, returns without a message.
             try
             {
                 rootElement = XElement.Load(xmlpath);
-                skills = rootElement.Attribute("Date").Value;
+                webDate = rootElement.Attribute("Date").Value;
             }
             catch
             {
@@ -348,7 +337,7 @@ namespace IAP
 
             string updata = "2012-07-20";
             DateTime dateUpdate = Convert.ToDateTime(updata);
-            DateTime dateWeb = Convert.ToDateTime(skills);
+            DateTime dateWeb = Convert.ToDateTime(webDate);
             if (dateWeb <= dateUpdate)
             {
                 MessageBox.Show("当前软件已经是最新的，无需更新！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

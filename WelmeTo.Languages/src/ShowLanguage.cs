@@ -47,8 +47,7 @@ namespace WelmeTo.Languages
                     {
                         try
                         {
-                            object o = Activator.CreateInstance(AssemblyTypes[i]);
-                            IShowLanguage Language = (IShowLanguage)o;
+                            IShowLanguage Language = (IShowLanguage)Activator.CreateInstance(AssemblyTypes[i]);
                             if (Language != null)
                             {
                                 Languages.Add(Language);
